@@ -1,6 +1,6 @@
 #!/usr/bin/env bash
 # Stands in for SQL Server: starts a MariaDB server on 127.0.0.1:14330, outside the repo, with the
-# database dbo and 002_Pelnorex/schema.sql loaded, for SqlServerStandInConnection beside this file.
+# database dbo and Pelnorex/schema.sql loaded, for SqlServerStandInConnection beside this file.
 # Run again while that server answers, it leaves it as it is.
 set -euo pipefail
 here="$(cd "$(dirname "$0")" && pwd)"
@@ -24,5 +24,5 @@ CREATE DATABASE IF NOT EXISTS dbo;
 CREATE USER IF NOT EXISTS 'pelnorex'@'127.0.0.1' IDENTIFIED BY 'pelnorex';
 GRANT ALL ON dbo.* TO 'pelnorex'@'127.0.0.1';
 SQL
-mariadb --no-defaults --socket="$sock" dbo <"$here/../../002_Pelnorex/schema.sql"
+mariadb --no-defaults --socket="$sock" dbo <"$here/../../Pelnorex/schema.sql"
 echo "SQL Server stand-in (MariaDB) answers on 127.0.0.1:14330"
